@@ -10,12 +10,9 @@ public class levelup : MonoBehaviour {
 	/// Unity runs Awake before Start, and both before the first Update.
 	/// </summary>
 	private void Awake() {
-		;
 	}
 	private void Start() {
-		;
 	}
 	private void Update() {
-		;
 	} // called once per frame
 } // class
